@@ -22,7 +22,7 @@ public class PlayerMovement : MonoBehaviour
         Vector3 inputDir = new Vector3(moveInput.x, 0, moveInput.y).normalized;
 
         // If that's zero, check the Arrow Keys
-        if (inputDir == Vector3.zero) {
+        if (inputDir == Vector3.zero && Keyboard.current != null) {
             // Arrow keys are read only when the action gives no input; opposite keys pressed
             // together favor right and down.
             float arrowX = 0, arrowZ = 0;
